@@ -1,0 +1,147 @@
+namespace Hasher
+{
+    using System;
+    using System.Security.Cryptography;
+
+    /// <summary>
+    /// Provides a simple way to hash passwords for storage and authenticate users using PBKDF2.
+    /// </summary>
+    public static class SecurePasswordHasher
+    {
+        /// <summary>
+        /// The count is not stored in the hash string, and verification always derives with this
+        /// value; changing it makes every existing hash fail to verify.
+        /// </summary>
+        private const int DefaultIterationCount = 128000;
+
+        /// <summary>
+        /// Computes a hash and salt using the given password. Can be verified using the Verify method.
+        /// </summary>
+        /// <param name="password">The password.</param>
+        /// <returns>A string containing the salted key.</returns>
+        public static string Hash(string password)
+        {
+            return Hash(password, DefaultIterationCount);
+        }
+
+        /// <summary>
+        /// Computes a hash and salt using the given password and with specified iterations.
+        /// </summary>
+        /// <param name="password">The password.</param>
+        /// <param name="iterations">Number of iterations used when computing the hash.</param>
+        /// <returns>A string containing the salted key.</returns>
+        public static string Hash(string password, int iterations)
+        {
+            byte[] salt;
+            byte[] buffer2;
+
+            // This constructor derives with HMAC-SHA1 from the UTF-8 bytes of the password; the
+            // 24-byte salt comes back unchanged after the Base64 round trip.
+            using (var bytes = new Rfc2898DeriveBytes(password, Convert.FromBase64String(GenerateSalt()), iterations))
+            {
+                salt = bytes.Salt;
+                buffer2 = bytes.GetBytes(24);
+            }
+
+            // Layout: byte 0 is left 0 as a marker, bytes 1–24 hold the salt, 25–48 the key; 1 +
+            // 24 + 24 = 49.
+            var dst = new byte[49];
+
+            Buffer.BlockCopy(salt, 0, dst, 1, 24);
+            Buffer.BlockCopy(buffer2, 0, dst, 25, 24);
+
+            return Convert.ToBase64String(dst);
+        }
+
+        /// <summary>
+        /// Verifies the password against the salted key.
+        /// </summary>
+        /// <param name="password">The password.</param>
+        /// <param name="hashedPassword">The salted key.</param>
+        /// <returns>A bool indicating if the password is correct.</returns>
+        public static bool Verify(string password, string hashedPassword)
+        {
+            return VerifyHashedPassword(hashedPassword, password);
+        }
+
+        /// <summary>
+        /// Checks if the hash is supported.
+        /// </summary>
+        /// <param name="hashString">The hash.</param>
+        /// <returns>Is the hash supported.</returns>
+        public static bool IsHashSupported(string hashString)
+        {
+            return hashString.Contains("AQAAAA");
+        }
+
+        private static string GenerateSalt()
+        {
+            const int SaltSize = 24;
+            var prng = new RNGCryptoServiceProvider();
+
+            var salt = new byte[SaltSize];
+            prng.GetBytes(salt);
+
+            return Convert.ToBase64String(salt);
+        }
+
+        private static bool VerifyHashedPassword(string hashedPassword, string password)
+        {
+            const int DstOffset = 25;
+            const int SaltOffset = 1;
+            const int SaltSize = 24;
+            const int KeySize = 24;
+
+            if (hashedPassword == null)
+            {
+                throw new ArgumentNullException("hashedPassword");
+            }
+
+            if (password == null)
+            {
+                throw new ArgumentNullException("password");
+            }
+
+            // Input that is not valid Base64 throws FormatException here instead of returning
+            // false.
+            var src = Convert.FromBase64String(hashedPassword);
+
+            // Anything outside the 49-byte layout or with a non-zero first byte is rejected before
+            // any key is derived.
+            if (src.Length != 49 || src[0] != 0)
+            {
+                return false;
+            }
+
+            var dst = new byte[SaltSize];
+
+            Buffer.BlockCopy(src, SaltOffset, dst, 0, SaltSize);
+            var dst1 = new byte[KeySize];
+            Buffer.BlockCopy(src, DstOffset, dst1, 0, KeySize);
+
+            byte[] buffer2;
+
+            using (Rfc2898DeriveBytes bytes = new Rfc2898DeriveBytes(password, dst, DefaultIterationCount))
+            {
+                buffer2 = bytes.GetBytes(KeySize);
+            }
+
+            return AreHashesEqual(dst1, buffer2);
+        }
+
+        private static bool AreHashesEqual(byte[] firstHash, byte[] secondHash)
+        {
+            int _minHashLength = firstHash.Length <= secondHash.Length ? firstHash.Length : secondHash.Length;
+            // Folding the length difference into xor makes unequal lengths fail even when the
+            // shared prefix matches.
+            var xor = firstHash.Length ^ secondHash.Length;
+            // No early exit: every byte is compared, so the run time does not depend on where the
+            // first difference lies.
+            for (int i = 0; i < _minHashLength; i++)
+            {
+                xor |= firstHash[i] ^ secondHash[i];
+            }
+            return 0 == xor;
+        }
+    }
+}
