@@ -27,6 +27,30 @@ public class TaskEntry  //for registration
     public string updated_at { get; set; }
     public string status { get; set; }
 }
+public class ProjectEntry  //for registration
+{
+    public int assigned_id { get; set; }
+    public string uid { get; set; }
+    public string name { get; set; }
+    public string color { get; set; }
+    public string created_at { get; set; }
+    public string updated_at { get; set; }
+    public string status { get; set; }
+}
+public class UserEntry
+{
+    public string Email { get; set; }
+    public string Password { get; set; }
+    public string Firstname { get; set; }
+    public string Lastname { get; set; }
+    public string Token { get; set; }
+    public string UserId { get; set; }
+    public string IsRemember { get; set; }
+    public string IsFirstTimePassword { get; set; }
+}
+public class SnapshotEntry
+{
+}
 
 
 /// <summary>

@@ -7,11 +7,27 @@ using System.Text;
 using System.Windows.Automation;
 using System.Windows.Forms;
 using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace ScreanCpature
 {
     public partial class MainForm : Form
     {
+        private Ixnelix.LoginFormClass loginformclass = new Ixnelix.LoginFormClass();
+
+        public MainForm()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The JSON without the white space outside its strings.
+        /// </summary>
+        private string Minify(string json)
+        {
+            return JToken.Parse(json).ToString(Formatting.None);
+        }
+
    private string datasync(string msg)
         {
             string NextStepmessage = msg;

@@ -71,7 +71,9 @@ namespace Hasher
         /// <returns>Is the hash supported.</returns>
         public static bool IsHashSupported(string hashString)
         {
-            return hashString.Contains("AQAAAA");
+            // Supported is the layout that Hash writes and Verify reads: 49 bytes, the first 0.
+            var src = Convert.FromBase64String(hashString);
+            return src.Length == 49 && src[0] == 0;
         }
 
         private static string GenerateSalt()

@@ -6,6 +6,11 @@ namespace Ixnelix
 {
     public partial class AddProjectControl : UserControl
     {       
+        public AddProjectControl()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Draws a 1.5-pixel border after the base paint, so it lands on top of the painted
         /// background.

@@ -4,6 +4,10 @@ namespace Ixnelix
 {
     public partial class AddTaskControl : UserControl
     {
+        public AddTaskControl()
+        {
+            InitializeComponent();
+        }
         
         protected override void Dispose(bool disposing)
         {

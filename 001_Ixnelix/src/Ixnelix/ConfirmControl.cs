@@ -4,6 +4,10 @@ namespace Ixnelix
 {
     public partial class ConfirmControl : UserControl
     {
+        public ConfirmControl()
+        {
+            InitializeComponent();
+        }
         
         /// <summary>
         /// components stays null if the designer added none, so it is checked first.

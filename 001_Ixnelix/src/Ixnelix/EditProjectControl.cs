@@ -4,6 +4,11 @@ namespace Ixnelix
 {
     public partial class EditProjectControl : UserControl
     {
+        public EditProjectControl()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// components stays null if the designer added none, so it is checked first.
         /// </summary>

@@ -5,6 +5,10 @@ namespace Ixnelix
 {   
     public partial class EditTaskControl : UserControl
     {
+        public EditTaskControl()
+        {
+            InitializeComponent();
+        }
         
         /// <summary>
         /// components stays null if the designer added none, so it is checked first.

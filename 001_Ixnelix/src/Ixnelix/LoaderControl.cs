@@ -4,6 +4,10 @@ namespace Ixnelix
 {
     public partial class LoaderControl : UserControl
     {
+        public LoaderControl()
+        {
+            InitializeComponent();
+        }
         
         /// <summary>
         /// components stays null if the designer added none, so it is checked first.

@@ -6,6 +6,11 @@ namespace Ixnelix
 {
     public partial class LoginForm : Form
     {
+        public LoginForm()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Anchored match: a local part of letters, digits and listed symbols in dot-separated
         /// runs, then '@' and hyphen or alphanumeric labels, so "user@host" passes without a dot.

@@ -9,6 +9,11 @@ namespace Ixnelix
         /// </summary>
         public TextBox errorTextbox;
 
+        public ErrorReport()
+        {
+            InitializeComponent();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
