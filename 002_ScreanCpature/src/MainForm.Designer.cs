@@ -29,11 +29,27 @@ namespace ScreanCpature
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            this.syncTimer = new System.Windows.Forms.Timer(this.components);
+            this.SuspendLayout();
+            //
+            // syncTimer
+            //
+            this.syncTimer.Enabled = true;
+            this.syncTimer.Interval = 5000;
+            this.syncTimer.Tick += new System.EventHandler(this.syncTimer_Tick);
+            //
+            // MainForm
+            //
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(400, 300);
+            this.Name = "MainForm";
             this.Text = "Ixnelix";
+            this.ResumeLayout(false);
         }
 
         #endregion
+
+        private System.Windows.Forms.Timer syncTimer;
     }
 }

@@ -21,6 +21,28 @@ namespace ScreanCpature
         }
 
         /// <summary>
+        /// Applies the activity after the last one applied (all of them from the first, when none
+        /// is); the timer waits while a tick runs, so one tick does not start while another runs.
+        /// </summary>
+        internal void syncTimer_Tick(object sender, EventArgs e)
+        {
+            syncTimer.Stop();
+            try
+            {
+                var last = loginformclass.UserUseLastSyncActivity(LoginUser.UserId);
+                datasync(last.Rows.Count > 0 ? last.Rows[0]["last_actitivity_uid"].ToString() : "");
+            }
+            catch (WebException)
+            {
+                // The server can't be reached now; the next tick asks again.
+            }
+            finally
+            {
+                syncTimer.Start();
+            }
+        }
+
+        /// <summary>
         /// The JSON without the white space outside its strings.
         /// </summary>
         private string Minify(string json)
@@ -44,6 +66,7 @@ namespace ScreanCpature
 
                 string responseValue = _req.UploadString(_uri, "post", mindata);
                 var serializer = new Nancy.Json.JavaScriptSerializer();
+                serializer.RetainCasing = true;
                 var result = serializer.Deserialize<dynamic>(responseValue);
 
                 if (result["status"])
@@ -61,11 +84,11 @@ namespace ScreanCpature
                     if(type == "project"){
                         ProjectEntry project = new ProjectEntry();
                         project.assigned_id = LoginUser.UserId;
-                        project.uid = Convert.ToString(data.uid);
-                        project.name = Convert.ToString(data.name);
-                        project.color = Convert.ToString(data.color);
-                        project.created_at = Convert.ToString(data.created_at);
-                        project.updated_at = Convert.ToString(data.updated_at);
+                        project.uid = Convert.ToString(data["uid"]);
+                        project.name = Convert.ToString(data["name"]);
+                        project.color = Convert.ToString(data["color"]);
+                        project.created_at = Convert.ToString(data["created_at"]);
+                        project.updated_at = Convert.ToString(data["updated_at"]);
                         project.status="none";
                         if (loginformclass.IfProjectExist(project).Rows.Count > 0)
                         {
@@ -113,11 +136,11 @@ namespace ScreanCpature
                     if(type == "section"){
                         SectionEntry section = new SectionEntry();
                         section.user_id =LoginUser.UserId;
-                        section.uid = Convert.ToString(data.uid);
-                        section.name = Convert.ToString(data.name);
-                        section.project_uid = Convert.ToString(data.project_uid);
-                        section.created_at = Convert.ToString(data.created_at);
-                        section.updated_at = Convert.ToString(data.updated_at);
+                        section.uid = Convert.ToString(data["uid"]);
+                        section.name = Convert.ToString(data["name"]);
+                        section.project_uid = Convert.ToString(data["project_uid"]);
+                        section.created_at = Convert.ToString(data["created_at"]);
+                        section.updated_at = Convert.ToString(data["updated_at"]);
                         section.status="none";
                         if (loginformclass.IfSectionExist(section).Rows.Count > 0)
                         {
@@ -162,12 +185,12 @@ namespace ScreanCpature
                     if(type == "task"){
                         TaskEntry task = new TaskEntry();
                         task.user_id =LoginUser.UserId;
-                        task.uid = Convert.ToString(data.uid);
-                        task.name = Convert.ToString(data.name);
-                        task.project_uid = Convert.ToString(data.project_uid);
-                        task.section_uid = Convert.ToString(data.section_uid);
-                        task.created_at = Convert.ToString(data.created_at);
-                        task.updated_at = Convert.ToString(data.updated_at);
+                        task.uid = Convert.ToString(data["uid"]);
+                        task.name = Convert.ToString(data["name"]);
+                        task.project_uid = Convert.ToString(data["project_uid"]);
+                        task.section_uid = Convert.ToString(data["section_uid"]);
+                        task.created_at = Convert.ToString(data["created_at"]);
+                        task.updated_at = Convert.ToString(data["updated_at"]);
                         task.status="none";
                         if (loginformclass.IfTaskExist(task).Rows.Count > 0)
                         {

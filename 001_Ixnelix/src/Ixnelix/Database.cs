@@ -1,38 +1,76 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
 using System.Windows.Forms;
+using Mono.Data.Sqlite;
 
 namespace Ixnelix
 {
     internal class Database
     {
+        /// <summary>
+        /// Creates the folder of FileManagement._appDatabase and, when they are missing, the tables
+        /// of schema.sql.
+        /// </summary>
         public void connect()
         {
-
+            Directory.CreateDirectory(Path.GetDirectoryName(FileManagement._appDatabase));
+            using (StreamReader schema = new StreamReader(typeof(Database).Assembly.GetManifestResourceStream("Ixnelix.schema.sql")))
+            {
+                ExecuteQuery(schema.ReadToEnd());
+            }
         }
 
         /// <summary>
-        /// Returns true for any query string, including null or empty.
+        /// Runs the statements of query, which take no parameters, and returns true.
         /// </summary>
         public bool ExecuteQuery(string query)
         {
+            ExecuteWrite(query, null);
             return true;
         }
 
+        /// <summary>
+        /// Runs query with each args entry bound as a parameter and returns the rows changed.
+        /// </summary>
         public int ExecuteWrite(String query, Dictionary<String, Object> args)
         {
-            return 1;
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + FileManagement._appDatabase))
+            using (SqliteCommand cmd = Command(con, query, args))
+            {
+                return cmd.ExecuteNonQuery();
+            }
         }
 
         /// <summary>
-        /// Returns a new table with no columns or rows; callers must check Rows.Count before
-        /// indexing a field.
+        /// Runs query with each args entry (args may be null) bound as a parameter and returns the
+        /// rows in a table; callers check Rows.Count before indexing a field.
         /// </summary>
         public DataTable ExecuteRead(String query, Dictionary<String, Object> args)
         {
             DataTable dt = new DataTable();
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + FileManagement._appDatabase))
+            using (SqliteCommand cmd = Command(con, query, args))
+            using (SqliteDataAdapter adapter = new SqliteDataAdapter(cmd))
+            {
+                adapter.Fill(dt);
+            }
             return dt;
+        }
+
+        private SqliteCommand Command(SqliteConnection con, String query, Dictionary<String, Object> args)
+        {
+            con.Open();
+            SqliteCommand cmd = new SqliteCommand(query, con);
+            if (args != null)
+            {
+                foreach (KeyValuePair<String, Object> arg in args)
+                {
+                    cmd.Parameters.AddWithValue(arg.Key, arg.Value);
+                }
+            }
+            return cmd;
         }
 
         /// <summary>

@@ -1,14 +1,19 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
 
 namespace Ixnelix
 {
     /// <summary>
-    /// Each method as shown returns a fixed value: int methods return 1, DataTable methods return a
-    /// new empty table, and the checkif methods return true.
+    /// The methods that the activity-log sync calls read and write the local database through
+    /// Database. Each other method returns a fixed value: int methods return 1, DataTable methods
+    /// return a new empty table, and the checkif methods return true.
     /// </summary>
     internal class LoginFormClass
     {  
+        private Database database = new Database();
+
         /// <summary>
         /// Returns 1 for any input, null included; the entry is never read.
         /// </summary>
@@ -47,18 +52,23 @@ namespace Ixnelix
             return 1;
         }
 
+        /// <summary>
+        /// Changes the tw_projects row with the entry's uid; returns the rows changed.
+        /// </summary>
         public int UpdateProjectAfterSyncSingle(ProjectEntry pr)
         {
-            return 1;
+            String command = "UPDATE tw_projects SET assigned_id = @assigned_id, name = @name, color = @color, created_at = @created_at, updated_at = @updated_at, status = @status WHERE uid = @uid";
+            return database.ExecuteWrite(command, Args(pr));
         }
 
         /// <summary>
-        /// Empty table with no columns; callers must check Rows.Count before reading a field.
+        /// The tw_projects rows with the entry's uid; callers check Rows.Count before reading a
+        /// field.
         /// </summary>
         public DataTable IfProjectExist(ProjectEntry proe)
         {
-            DataTable dt = new DataTable();
-            return dt;
+            String command = "SELECT * FROM tw_projects WHERE uid = @uid";
+            return database.ExecuteRead(command, Args(proe));
         }
 
         /// <summary>
@@ -72,7 +82,8 @@ namespace Ixnelix
 
         public int UpdateSectionAfterSyncSingle(SectionEntry sec)
         {
-            return 1;
+            String command = "UPDATE tw_sections SET user_id = @user_id, name = @name, project_uid = @project_uid, created_at = @created_at, updated_at = @updated_at, status = @status WHERE uid = @uid";
+            return database.ExecuteWrite(command, Args(sec));
         }
 
         public int UpdateSectionAfterSync(SectionEntry sec)
@@ -82,19 +93,20 @@ namespace Ixnelix
 
         public DataTable IfSectionExist(SectionEntry sece)
         {
-            DataTable dt = new DataTable();
-            return dt;
+            String command = "SELECT * FROM tw_sections WHERE uid = @uid";
+            return database.ExecuteRead(command, Args(sece));
         }
 
         public DataTable IfTaskExist(TaskEntry taske)
         {
-            DataTable dt = new DataTable();
-            return dt;
+            String command = "SELECT * FROM tw_tasks WHERE uid = @uid";
+            return database.ExecuteRead(command, Args(taske));
         }
 
         public int UpdateTaskAfterSyncSingle(TaskEntry tasks)
         {
-            return 1;
+            String command = "UPDATE tw_tasks SET user_id = @user_id, name = @name, project_uid = @project_uid, section_uid = @section_uid, created_at = @created_at, updated_at = @updated_at, status = @status WHERE uid = @uid";
+            return database.ExecuteWrite(command, Args(tasks));
         }
 
         public DataTable UserSnapshotSync(int userid, string uploaded)
@@ -320,7 +332,8 @@ namespace Ixnelix
 
         public int AddProject(ProjectEntry pr)
         {
-            return 1;
+            String command = "INSERT INTO tw_projects (assigned_id, uid, name, color, created_at, updated_at, status) VALUES (@assigned_id, @uid, @name, @color, @created_at, @updated_at, @status)";
+            return database.ExecuteWrite(command, Args(pr));
         }
 
         public int UpdateProject(ProjectEntry pr)
@@ -335,7 +348,8 @@ namespace Ixnelix
 
         public int AddSection(SectionEntry sec)
         {
-            return 1;
+            String command = "INSERT INTO tw_sections (user_id, uid, name, project_uid, created_at, updated_at, status) VALUES (@user_id, @uid, @name, @project_uid, @created_at, @updated_at, @status)";
+            return database.ExecuteWrite(command, Args(sec));
         }
 
         public int UpdateSection(SectionEntry sec)
@@ -345,7 +359,8 @@ namespace Ixnelix
 
         public int AddTask(TaskEntry task)
         {
-            return 1;
+            String command = "INSERT INTO tw_tasks (user_id, uid, name, project_uid, section_uid, created_at, updated_at, status) VALUES (@user_id, @uid, @name, @project_uid, @section_uid, @created_at, @updated_at, @status)";
+            return database.ExecuteWrite(command, Args(task));
         }
 
         public int UpdateTask(TaskEntry task)
@@ -486,14 +501,19 @@ namespace Ixnelix
             return 1;
         }
 
+        /// <summary>
+        /// Records the user's first applied activity; UpdateUserSyncActivity records the later ones.
+        /// </summary>
         public int UserUseSyncActivity(UserWiseSyncLogEntry uclog)
         {
-            return 1;
+            String command = "INSERT INTO tw_sync_activity (user_id, created_at, last_actitivity_uid) VALUES (@user_id, @created_at, @last_actitivity_uid)";
+            return database.ExecuteWrite(command, Args(uclog));
         }
 
         public int UpdateUserSyncActivity(UserWiseSyncLogEntry ucgs)
         {
-            return 1;
+            String command = "UPDATE tw_sync_activity SET created_at = @created_at, last_actitivity_uid = @last_actitivity_uid WHERE user_id = @user_id";
+            return database.ExecuteWrite(command, Args(ucgs));
         }
 
         public int UpdateUserSyncUserTable(UserWiseSyncLastActivity ucgs)
@@ -511,10 +531,28 @@ namespace Ixnelix
             return 1;
         }
 
+        /// <summary>
+        /// The user's tw_sync_activity row, whose last_actitivity_uid is the last activity applied.
+        /// </summary>
         public DataTable UserUseLastSyncActivity(int user_id)
         {
-            DataTable dt = new DataTable();
-            return dt;
+            String command = "SELECT * FROM tw_sync_activity WHERE user_id = @user_id";
+            Dictionary<String, Object> args = new Dictionary<String, Object>();
+            args.Add("@user_id", user_id);
+            return database.ExecuteRead(command, args);
+        }
+
+        /// <summary>
+        /// Each property of entry as a parameter: the properties are named as the columns.
+        /// </summary>
+        private static Dictionary<String, Object> Args(object entry)
+        {
+            Dictionary<String, Object> args = new Dictionary<String, Object>();
+            foreach (PropertyInfo property in entry.GetType().GetProperties())
+            {
+                args.Add("@" + property.Name, property.GetValue(entry));
+            }
+            return args;
         }
 
     }
