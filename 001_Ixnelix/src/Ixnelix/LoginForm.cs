@@ -1,6 +1,7 @@
 using System;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using Hasher;
 
 namespace Ixnelix
 {
@@ -34,6 +35,30 @@ namespace Ixnelix
             }
         }
         
+        /// <summary>
+        /// Looks the account up by email in the local database and checks the password against
+        /// its hash; on a match LoginUser is filled and the form closes.
+        /// </summary>
+        private void btnLogin_Click(object sender, EventArgs e)
+        {
+            if (!IsValid(txtEmail.Text))
+            {
+                lblMessage.Text = "The email is not valid.";
+                return;
+            }
+            UserEntry user = new Database().GetUserById(txtEmail.Text);
+            if (user.Email == null || !SecurePasswordHasher.Verify(txtPassword.Text, user.Password))
+            {
+                lblMessage.Text = "The email or password is wrong.";
+                return;
+            }
+            LoginUser.EmailAddr = user.Email;
+            LoginUser.FullName = user.Firstname + " " + user.Lastname;
+            LoginUser.Token = user.Token;
+            LoginUser.LoggedIn = true;
+            Close();
+        }
+
         protected override void Dispose(bool disposing)
         {
             if (disposing)
