@@ -174,6 +174,68 @@ public class KeyboardHook : IDisposable
     public event ErrorEventHandler OnError;
     
     #endregion
+    #region Private Variables
+
+    /// <summary>
+    /// Handle of the installed hook, passed on to CallNextHookEx and UnhookWindowsHookEx
+    /// </summary>
+    private IntPtr HookID = IntPtr.Zero;
+
+    /// <summary>
+    /// The callback given to Windows, held here so the garbage collector does not take it while
+    /// the hook is installed
+    /// </summary>
+    private CallbackDelegate TheHookCB = null;
+
+    #endregion
+    #region Constructor
+
+    /// <summary>
+    /// Installs the low level keyboard hook (WH_KEYBOARD_LL) for every thread of the desktop
+    /// </summary>
+    public KeyboardHook()
+    {
+        TheHookCB = new CallbackDelegate(KeybHookProc);
+        HookID = SetWindowsHookEx(HookType.WH_KEYBOARD_LL, TheHookCB, Marshal.GetHINSTANCE(typeof(KeyboardHook).Module), 0);
+    }
+
+    #endregion
+    #region Hook Callback
+
+    /// <summary>
+    /// Raises KeyDown or KeyUp for the key in the message, then hands the message on
+    /// </summary>
+    /// <param name="Code">The hook code; below 0 the message is only handed on</param>
+    /// <param name="W">The key event (KeyEvents)</param>
+    /// <param name="L">Pointer to the KBDLLHookStruct of the key</param>
+    /// <returns>What the next hook returns</returns>
+    private Int32 KeybHookProc(Int32 Code, IntPtr W, IntPtr L)
+    {
+        if (Code >= 0)
+        {
+            try
+            {
+                KeyEvents kEvent = (KeyEvents)W.ToInt32();
+                KBDLLHookStruct data = (KBDLLHookStruct)Marshal.PtrToStructure(L, typeof(KBDLLHookStruct));
+                Keys key = (Keys)data.vkCode;
+                if (kEvent == KeyEvents.KeyDown || kEvent == KeyEvents.SKeyDown)
+                {
+                    KeyDown?.Invoke(key, GetShiftPressed(), GetCtrlPressed(), GetAltPressed());
+                }
+                else if (kEvent == KeyEvents.KeyUp || kEvent == KeyEvents.SKeyUp)
+                {
+                    KeyUp?.Invoke(key, GetShiftPressed(), GetCtrlPressed(), GetAltPressed());
+                }
+            }
+            catch (Exception e)
+            {
+                OnError?.Invoke(e);
+            }
+        }
+        return CallNextHookEx(HookID, Code, W, L);
+    }
+
+    #endregion
     public void test()
     {
        
@@ -185,7 +247,7 @@ public class KeyboardHook : IDisposable
     /// </summary>
     public void Dispose()
     {
-       
+        UnhookWindowsHookEx(HookID);
     }
 
     #endregion
@@ -202,6 +264,26 @@ public class KeyboardHook : IDisposable
     /// </returns>
     [DllImport("user32.dll", EntryPoint = "GetKeyState")]
     public static extern short GetKeyState(Keys nVirtKey);
+
+    /// <summary>
+    /// The SetWindowsHookEx function installs a hook procedure into a hook chain.
+    /// </summary>
+    /// <returns>The handle of the hook, or zero when it could not be installed.</returns>
+    [DllImport("user32.dll", EntryPoint = "SetWindowsHookEx", SetLastError = true)]
+    private static extern IntPtr SetWindowsHookEx(HookType idHook, CallbackDelegate lpfn, IntPtr hMod, int dwThreadId);
+
+    /// <summary>
+    /// The UnhookWindowsHookEx function removes a hook procedure installed by SetWindowsHookEx.
+    /// </summary>
+    [DllImport("user32.dll", EntryPoint = "UnhookWindowsHookEx", SetLastError = true)]
+    private static extern bool UnhookWindowsHookEx(IntPtr hhk);
+
+    /// <summary>
+    /// The CallNextHookEx function passes the hook information to the next hook procedure in the
+    /// current hook chain.
+    /// </summary>
+    [DllImport("user32.dll", EntryPoint = "CallNextHookEx")]
+    private static extern int CallNextHookEx(IntPtr hhk, int nCode, IntPtr wParam, IntPtr lParam);
 
     #endregion
 

@@ -1,4 +1,7 @@
 using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Ixnelix
@@ -26,9 +29,18 @@ namespace Ixnelix
         public int Width { get; set; }
         public Bitmap GetImage { get; set; }
 
+        /// <summary>
+        /// Draws GetImage at Width x Height and saves it as a JPEG at path/fileName.
+        /// </summary>
         public void Save(string fileName, string path)
         {
-            
+            using (Bitmap bitmap = new Bitmap(Width, Height))
+            using (Graphics graphics = Graphics.FromImage(bitmap))
+            {
+                graphics.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                graphics.DrawImage(GetImage, 0, 0, Width, Height);
+                bitmap.Save(Path.Combine(path, fileName), ImageFormat.Jpeg);
+            }
         }
     }
 }
