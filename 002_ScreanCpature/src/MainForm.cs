@@ -21,8 +21,8 @@ namespace ScreanCpature
         }
 
         /// <summary>
-        /// Applies the activity after the last one applied (all of them from the first, when none
-        /// is); the timer waits while a tick runs, so one tick does not start while another runs.
+        /// Applies the activity after the last one applied (the first one, when none is); the
+        /// timer is stopped while a tick runs, so one tick does not start while another runs.
         /// </summary>
         internal void syncTimer_Tick(object sender, EventArgs e)
         {
