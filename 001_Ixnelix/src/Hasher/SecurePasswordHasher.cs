@@ -83,6 +83,7 @@ namespace Hasher
 
             var salt = new byte[SaltSize];
             prng.GetBytes(salt);
+            prng.Dispose();
 
             return Convert.ToBase64String(salt);
         }

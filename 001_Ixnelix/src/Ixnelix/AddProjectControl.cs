@@ -23,6 +23,7 @@ namespace Ixnelix
             // Width - 1 and Height - 1 keep the right and bottom edges inside the client area;
             // full size would clip them.
             e.Graphics.DrawRectangle(DrawRect, new Rectangle(new Point(0, 0), new Size(this.Width - 1, this.Height - 1)));
+            DrawRect.Dispose();
                 
         }
 
