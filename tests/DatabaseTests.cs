@@ -21,9 +21,9 @@ public class DatabaseTests
         Assert.Equal("2", remembered.UserId);
         Assert.Equal("1", remembered.IsRemember);
 
-        UserEntry ann = database.GetUserById("ann@example.com");
+        UserEntry ann = database.GetUserByEmail("ann@example.com");
         Assert.Equal("Ann", ann.Firstname);
         Assert.Equal("t-ann", ann.Token);
-        Assert.Null(database.GetUserById("nobody@example.com").Email);
+        Assert.Null(database.GetUserByEmail("nobody@example.com").Email);
     }
 }

@@ -110,7 +110,7 @@ namespace Ixnelix
         /// Matches on EMAIL_ADDRESS through a bound parameter. Only five fields are filled; UserId,
         /// IsRemember and IsFirstTimePassword keep their defaults.
         /// </summary>
-        public UserEntry GetUserById(String email)
+        public UserEntry GetUserByEmail(String email)
         {
             UserEntry user = new UserEntry();
             DataTable dt = new DataTable();

@@ -46,7 +46,7 @@ namespace Ixnelix
                 lblMessage.Text = "The email is not valid.";
                 return;
             }
-            UserEntry user = new Database().GetUserById(txtEmail.Text);
+            UserEntry user = new Database().GetUserByEmail(txtEmail.Text);
             if (user.Email == null || !SecurePasswordHasher.Verify(txtPassword.Text, user.Password))
             {
                 lblMessage.Text = "The email or password is wrong.";
