@@ -33,24 +33,24 @@ namespace Hasher
         public static string Hash(string password, int iterations)
         {
             byte[] salt;
-            byte[] buffer2;
+            byte[] key;
 
             // This constructor derives with HMAC-SHA1 from the UTF-8 bytes of the password; the
             // 24-byte salt comes back unchanged after the Base64 round trip.
             using (var bytes = new Rfc2898DeriveBytes(password, Convert.FromBase64String(GenerateSalt()), iterations))
             {
                 salt = bytes.Salt;
-                buffer2 = bytes.GetBytes(24);
+                key = bytes.GetBytes(24);
             }
 
             // Layout: byte 0 is left 0 as a marker, bytes 1–24 hold the salt, 25–48 the key; 1 +
             // 24 + 24 = 49.
-            var dst = new byte[49];
+            var hashBytes = new byte[49];
 
-            Buffer.BlockCopy(salt, 0, dst, 1, 24);
-            Buffer.BlockCopy(buffer2, 0, dst, 25, 24);
+            Buffer.BlockCopy(salt, 0, hashBytes, 1, 24);
+            Buffer.BlockCopy(key, 0, hashBytes, 25, 24);
 
-            return Convert.ToBase64String(dst);
+            return Convert.ToBase64String(hashBytes);
         }
 
         /// <summary>
@@ -72,8 +72,8 @@ namespace Hasher
         public static bool IsHashSupported(string hashString)
         {
             // Supported is the layout that Hash writes and Verify reads: 49 bytes, the first 0.
-            var src = Convert.FromBase64String(hashString);
-            return src.Length == 49 && src[0] == 0;
+            var hashBytes = Convert.FromBase64String(hashString);
+            return hashBytes.Length == 49 && hashBytes[0] == 0;
         }
 
         private static string GenerateSalt()
@@ -90,7 +90,7 @@ namespace Hasher
 
         private static bool VerifyHashedPassword(string hashedPassword, string password)
         {
-            const int DstOffset = 25;
+            const int KeyOffset = 25;
             const int SaltOffset = 1;
             const int SaltSize = 24;
             const int KeySize = 24;
@@ -107,40 +107,40 @@ namespace Hasher
 
             // Input that is not valid Base64 throws FormatException here instead of returning
             // false.
-            var src = Convert.FromBase64String(hashedPassword);
+            var hashBytes = Convert.FromBase64String(hashedPassword);
 
             // Anything outside the 49-byte layout or with a non-zero first byte is rejected before
             // any key is derived.
-            if (src.Length != 49 || src[0] != 0)
+            if (hashBytes.Length != 49 || hashBytes[0] != 0)
             {
                 return false;
             }
 
-            var dst = new byte[SaltSize];
+            var salt = new byte[SaltSize];
 
-            Buffer.BlockCopy(src, SaltOffset, dst, 0, SaltSize);
-            var dst1 = new byte[KeySize];
-            Buffer.BlockCopy(src, DstOffset, dst1, 0, KeySize);
+            Buffer.BlockCopy(hashBytes, SaltOffset, salt, 0, SaltSize);
+            var storedKey = new byte[KeySize];
+            Buffer.BlockCopy(hashBytes, KeyOffset, storedKey, 0, KeySize);
 
-            byte[] buffer2;
+            byte[] derivedKey;
 
-            using (Rfc2898DeriveBytes bytes = new Rfc2898DeriveBytes(password, dst, DefaultIterationCount))
+            using (Rfc2898DeriveBytes bytes = new Rfc2898DeriveBytes(password, salt, DefaultIterationCount))
             {
-                buffer2 = bytes.GetBytes(KeySize);
+                derivedKey = bytes.GetBytes(KeySize);
             }
 
-            return AreHashesEqual(dst1, buffer2);
+            return AreHashesEqual(storedKey, derivedKey);
         }
 
         private static bool AreHashesEqual(byte[] firstHash, byte[] secondHash)
         {
-            int _minHashLength = firstHash.Length <= secondHash.Length ? firstHash.Length : secondHash.Length;
+            int minHashLength = firstHash.Length <= secondHash.Length ? firstHash.Length : secondHash.Length;
             // Folding the length difference into xor makes unequal lengths fail even when the
             // shared prefix matches.
             var xor = firstHash.Length ^ secondHash.Length;
             // No early exit: every byte is compared, so the run time does not depend on where the
             // first difference lies.
-            for (int i = 0; i < _minHashLength; i++)
+            for (int i = 0; i < minHashLength; i++)
             {
                 xor |= firstHash[i] ^ secondHash[i];
             }
