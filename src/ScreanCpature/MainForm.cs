@@ -1,10 +1,6 @@
 using System;
-using System.Drawing.Drawing2D;
-using System.Drawing.Imaging;
-using System.Linq.Expressions;
 using System.Net;
 using System.Text;
-using System.Windows.Automation;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -50,11 +46,10 @@ namespace ScreanCpature
             return JToken.Parse(json).ToString(Formatting.None);
         }
 
-   private string datasync(string msg)
+   private string datasync(string lastActivityUid)
         {
-            string NextStepmessage = msg;
             SyncProcessDatas processDatas = new SyncProcessDatas();
-            processDatas.ACT_uid = msg;
+            processDatas.ACT_uid = lastActivityUid;
              var json = JsonConvert.SerializeObject(processDatas);
             var mindata = Minify(json);
             Uri _uri = new Uri(Version._apiurl + "/api/activity-log-sync");
@@ -235,7 +230,7 @@ namespace ScreanCpature
 
 
             }
-             return NextStepmessage;
+             return lastActivityUid;
         }
     }
 
