@@ -10,8 +10,7 @@ public class RandomGenerator
     public static int RandomNumber(int min, int max)
     {
         Random r = new Random();
-        int randomnumber = r.Next(min, max);
-        return randomnumber;
+        return r.Next(min, max);
     }
 
     public static string RandomString(int size, bool lowerCase = false)

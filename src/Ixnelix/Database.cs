@@ -81,10 +81,8 @@ namespace Ixnelix
         {
             UserEntry user = new UserEntry();
 
-            DataTable dt = new DataTable();
-
             String command = "SELECT * FROM tw_users";
-            dt = ExecuteRead(command, null);
+            DataTable dt = ExecuteRead(command, null);
 
             if (dt.Rows.Count > 0)
             {
@@ -113,11 +111,10 @@ namespace Ixnelix
         public UserEntry GetUserByEmail(String email)
         {
             UserEntry user = new UserEntry();
-            DataTable dt = new DataTable();
             String command = "SELECT * FROM tw_users WHERE EMAIL_ADDRESS = @email";
             Dictionary<String, Object> args = new Dictionary<String, Object>();
             args.Add("@email", email);
-            dt = ExecuteRead(command, args);
+            DataTable dt = ExecuteRead(command, args);
             if (dt.Rows.Count > 0)
             {
                 for (int i = 0; i < dt.Rows.Count; i++)

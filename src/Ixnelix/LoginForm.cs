@@ -21,12 +21,7 @@ namespace Ixnelix
             try
             {
                 Regex regex = new Regex(@"^[a-zA-Z0-9!#$%&'*+\-/=?^_`{|}~]+(\.[a-zA-Z0-9!#$%&'*+\-/=?^_`{|}~]+)*@[a-zA-Z0-9-]+(\.[a-zA-Z0-9-]+)*$");
-                Match match = regex.Match(emailaddress);
-
-                if (match.Success)
-                    return true;
-                else
-                    return false;
+                return regex.Match(emailaddress).Success;
             }
             catch (Exception)
             {
