@@ -179,13 +179,13 @@ public class KeyboardHook : IDisposable
     /// <summary>
     /// Handle of the installed hook, passed on to CallNextHookEx and UnhookWindowsHookEx
     /// </summary>
-    private IntPtr HookID = IntPtr.Zero;
+    private IntPtr hookId = IntPtr.Zero;
 
     /// <summary>
     /// The callback given to Windows, held here so the garbage collector does not take it while
     /// the hook is installed
     /// </summary>
-    private CallbackDelegate TheHookCB = null;
+    private CallbackDelegate hookCallback = null;
 
     #endregion
     #region Constructor
@@ -195,8 +195,8 @@ public class KeyboardHook : IDisposable
     /// </summary>
     public KeyboardHook()
     {
-        TheHookCB = new CallbackDelegate(KeybHookProc);
-        HookID = SetWindowsHookEx(HookType.WH_KEYBOARD_LL, TheHookCB, Marshal.GetHINSTANCE(typeof(KeyboardHook).Module), 0);
+        hookCallback = new CallbackDelegate(HookProc);
+        hookId = SetWindowsHookEx(HookType.WH_KEYBOARD_LL, hookCallback, Marshal.GetHINSTANCE(typeof(KeyboardHook).Module), 0);
     }
 
     #endregion
@@ -209,7 +209,7 @@ public class KeyboardHook : IDisposable
     /// <param name="W">The key event (KeyEvents)</param>
     /// <param name="L">Pointer to the KBDLLHookStruct of the key</param>
     /// <returns>What the next hook returns</returns>
-    private Int32 KeybHookProc(Int32 Code, IntPtr W, IntPtr L)
+    private Int32 HookProc(Int32 Code, IntPtr W, IntPtr L)
     {
         if (Code >= 0)
         {
@@ -232,7 +232,7 @@ public class KeyboardHook : IDisposable
                 OnError?.Invoke(e);
             }
         }
-        return CallNextHookEx(HookID, Code, W, L);
+        return CallNextHookEx(hookId, Code, W, L);
     }
 
     #endregion
@@ -247,7 +247,7 @@ public class KeyboardHook : IDisposable
     /// </summary>
     public void Dispose()
     {
-        UnhookWindowsHookEx(HookID);
+        UnhookWindowsHookEx(hookId);
     }
 
     #endregion

@@ -18,12 +18,12 @@ namespace Ixnelix
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            Pen DrawRect = new Pen(Color.FromArgb(153, 211, 33));
-            DrawRect.Width = 1.5f;
+            Pen borderPen = new Pen(Color.FromArgb(153, 211, 33));
+            borderPen.Width = 1.5f;
             // Width - 1 and Height - 1 keep the right and bottom edges inside the client area;
             // full size would clip them.
-            e.Graphics.DrawRectangle(DrawRect, new Rectangle(new Point(0, 0), new Size(this.Width - 1, this.Height - 1)));
-            DrawRect.Dispose();
+            e.Graphics.DrawRectangle(borderPen, new Rectangle(new Point(0, 0), new Size(this.Width - 1, this.Height - 1)));
+            borderPen.Dispose();
                 
         }
 
